@@ -22,4 +22,7 @@ public sealed class RichTextDocumentForm : SharedFileDocumentForm
         // event.
         Shown += (_, _) => { try { _richText.LoadFile(FilePath, RichTextBoxStreamType.RichText); } catch (Exception ex) { HandleFailure(ex, "Open rich-text document"); } };
     }
+
+    [STAThread]
+    static void Main(string[] args) => Application.Run(new RichTextDocumentForm(args[0], (ex, action) => MessageBox.Show(ex.Message, action)));
 }
